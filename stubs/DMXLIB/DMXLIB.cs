@@ -1,8 +1,6 @@
-// Stand-in for the DMX lighting program's DMXLIB library: only what the plug-in uses and what the
-// program does with it.
+// Stand-in for the lighting program's DMX library: what the plug-in and the program use of it.
 using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 
 namespace DMXLIB
 {
@@ -21,7 +19,7 @@ namespace DMXLIB
 
 	public class DMXInterfaceMetadata
 	{
-		public DMXInterfaceMetadata(string vendorID, string type, string name, string manufacturer, string displayName, string description, ReadOnlyCollection<DMXPortMetadata> ports, bool input, bool output)
+		public DMXInterfaceMetadata(string vendorID, string type, string name, string manufacturer, string displayName, string description, IReadOnlyList<DMXPortMetadata> ports, bool input, bool output)
 		{
 		}
 	}
